@@ -59,6 +59,7 @@ namespace WpfApplication1
         public UserControl1()
         {
             InitializeComponent();
+            image1.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/WpfApplication1;component/Images/gato.jpg"));
             this.TouchDown += pulsado;
             this.TouchUp += levantapulsado;
             this.Drop += UserControl1_DragLeave;

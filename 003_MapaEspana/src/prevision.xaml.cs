@@ -9,7 +9,7 @@ using System.Net;
 using System.IO;
 using System.ComponentModel;
 using System.Windows.Media.Animation;
-using MapaEspana.tiempo1;
+using System.Configuration;
 namespace MapaEspana
 {
     /// <summary>
@@ -230,7 +230,7 @@ namespace MapaEspana
                     ciudad = "madrid";
                     codigo = "19130";
                     break;
-                case "ciudadReal":
+                case "CiudadReal":
                     ciudad = "cordoba";
                     codigo = "13034";
                     break;
@@ -311,7 +311,7 @@ namespace MapaEspana
                 // Synchronous GET of the day-by-day XML for the selected municipality. No timeout
                 // is set, so the worker can block for the default HttpWebRequest timeout.
                 HttpWebRequest consulta = (HttpWebRequest)WebRequest.Create(String.Format(
-                    "http://www.aemet.es/xml/municipios/localidad_" +
+                    ConfigurationManager.AppSettings["servidorPrevision"] + "/xml/municipios/localidad_" +
                    codigo + ".xml"));
                 // The response and its stream are never disposed here; they are left for the
                 // garbage collector.

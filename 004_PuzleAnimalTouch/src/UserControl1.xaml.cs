@@ -85,10 +85,11 @@ namespace PuzleAnimalTouch
         /// <summary>
         /// A tap only counts when its position relative to the window falls strictly inside the
         /// slot rectangle from x,y to x+largo,y+ancho, so a tap on an edge is ignored.
-        /// MouseLeftButtonUp also fires only over this picture.
+        /// agarra captured the mouse, so MouseLeftButtonUp reaches this picture wherever it is.
         /// </summary>
         private void lanza(object sender, MouseButtonEventArgs e)
         {
+            image1.ReleaseMouseCapture();
             if ((e.GetPosition(null).X > x) && (e.GetPosition(null).X < x + largo) && (e.GetPosition(null).Y > y) && (e.GetPosition(null).Y < y + ancho))
             {
                 
@@ -108,6 +109,27 @@ namespace PuzleAnimalTouch
                 String path = rutasonido;
             wmp.URL = path;
             wmp.controls.play();
+            }
+        }
+
+        /// <summary>
+        /// Pressing the piece captures the mouse and keeps the grab point in x1 and y1, so that
+        /// the piece moves with the pointer until lanza lets it go.
+        /// </summary>
+        private void agarra(object sender, MouseButtonEventArgs e)
+        {
+            x1 = e.GetPosition(this).X;
+            y1 = e.GetPosition(this).Y;
+            image1.CaptureMouse();
+        }
+
+        private void mueve(object sender, MouseEventArgs e)
+        {
+            if (image1.IsMouseCaptured)
+            {
+                Point p = e.GetPosition((UIElement)Parent);
+                Canvas.SetLeft(this, p.X - x1);
+                Canvas.SetTop(this, p.Y - y1);
             }
         }
 
