@@ -424,99 +424,100 @@ namespace MapaEspana
                     max = meteo[1].ToString();
                     min = meteo[2].ToString();
                     lluvia = meteo[3].ToString();
+                    string servidor = ConfigurationManager.AppSettings["servidorPrevision"];
 
                     // Exact, case-sensitive match on the service's description text. Any wording
                     // not listed falls to the default local icon.
                     switch (resultado.Trim())
                     {
                         case "Despejado":
-                            // Icons load straight from the service's site, so the image stays
-                            // empty if that site is unreachable, even though the forecast text
-                            // arrived.
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/11.GIF", UriKind.RelativeOrAbsolute));
+                            // Icons load from the server named by the servidorPrevision setting,
+                            // so the image stays empty if it is unreachable, even though the
+                            // forecast text arrived.
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/11.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Poco nuboso":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/12.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/12.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Intervalos nubosos":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/13.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/13.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nuboso":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/14.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/14.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Muy nuboso":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/15.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/15.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Cubierto":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/16.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/16.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nubes altas":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/17.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/17.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Intervalos nubosos con lluvia":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/23.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/23.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nuboso con lluvia":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/24.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/24.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Muy nuboso con lluvia":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/25.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/25.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Cubierto con lluvia":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/26.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/26.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Intervalos nubosos con nieve":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/33.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/33.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nuboso con nieve":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/34.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/34.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Muy nuboso con nieve":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/35.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/35.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Cubierto con nieve":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/36.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/36.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         // File names and their case differ from the entries above, with the n
                         // suffix and a .gif extension. The exact strings are what get requested.
                         case "Muy nuboso con lluvia escasa":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/45n.GIF", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/45n.GIF", UriKind.RelativeOrAbsolute));
                             break;
                         case "Cubierto con lluvia escasa":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/46n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/46n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Despejado noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/11n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/11n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Poco nuboso noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/12n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/12n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Intervalos nubosos noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/13n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/13n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nuboso noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/14n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/14n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nubes altas noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/17n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/17n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Intervalos nubosos con lluvia noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/23n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/23n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nuboso con lluvia noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/24n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/24n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Intervalos nubosos con nieve noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/33n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/33n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nuboso con nieve noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/34n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/34n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Intervalos nubosos con lluvia escasa noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/43n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/43n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         case "Nuboso con lluvia escasa noche":
-                            image1.Source = new BitmapImage(new Uri("http://www.aemet.es/imagenes_gcd/_iconos_localidades/44n.gif", UriKind.RelativeOrAbsolute));
+                            image1.Source = new BitmapImage(new Uri(servidor + "/imagenes_gcd/_iconos_localidades/44n.gif", UriKind.RelativeOrAbsolute));
                             break;
                         // Fallback for sky descriptions not in this table. It uses the same local
                         // image as the failure branch.

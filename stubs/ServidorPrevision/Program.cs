@@ -1,7 +1,9 @@
 // Stand-in for the forecast server that MapaEspana's parte window reads
 // (<servidorPrevision>/xml/municipios/localidad_<codigo>.xml), which no machine here can reach.
 // It answers with today's forecast in the shape parte reads, its values worked out from the
-// municipality code; any other path answers 404.
+// municipality code, and with a blank placeholder GIF for each sky icon that parte's switch
+// names (<servidorPrevision>/imagenes_gcd/_iconos_localidades/<nombre>); any other path
+// answers 404.
 // Start: dotnet run --project stubs/ServidorPrevision --urls http://localhost:5080
 using System.Xml.Linq;
 
@@ -27,5 +29,14 @@ app.MapGet("/xml/municipios/localidad_{codigo:int}.xml", (string codigo) =>
     XElement raiz = new XElement("root", new XElement("prediccion", dia));
     return Results.Content(raiz.ToString(), "application/xml");
 });
+
+HashSet<string> iconos = new HashSet<string> {
+    "11.GIF", "12.GIF", "13.GIF", "14.GIF", "15.GIF", "16.GIF", "17.gif", "23.GIF", "24.GIF", "25.GIF",
+    "26.GIF", "33.GIF", "34.GIF", "35.GIF", "36.GIF", "45n.GIF", "46n.gif", "11n.gif", "12n.gif", "13n.gif",
+    "14n.gif", "17n.gif", "23n.gif", "24n.gif", "33n.gif", "34n.gif", "43n.gif", "44n.gif" };
+byte[] icono = File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "icono.gif"));
+
+app.MapGet("/imagenes_gcd/_iconos_localidades/{nombre}", (string nombre) =>
+    iconos.Contains(nombre) ? Results.Bytes(icono, "image/gif") : Results.NotFound());
 
 app.Run();
