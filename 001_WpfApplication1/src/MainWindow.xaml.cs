@@ -34,6 +34,8 @@ namespace WpfApplication1
         /// </summary>
         [DllImport("winmm.dll")]
         static extern int midiOutOpen(ref int handle, int deviceID, MidiCallback proc, int instance, int flags);
+        [DllImport("winmm.dll")]
+        static extern int midiOutClose(int handle);
 
         /// <summary>
         /// These paths are appended to the working directory, so the sound files must sit on disk
@@ -71,8 +73,8 @@ namespace WpfApplication1
         /// </summary>
         List<int> lista;
         /// <summary>
-        /// Presses made so far in this round, using the same 0..5 indices. It is reset on a win or
-        /// a mistake.
+        /// Presses made so far in this round, using the same 0..5 indices. It is reset on a win, a
+        /// mistake or when the game is left.
         /// </summary>
         List<int> jugadas = new List<int>(); //las acciones que realiza el usuario
 
@@ -88,6 +90,8 @@ namespace WpfApplication1
             InitializeComponent();
             //Conetamos con el teclado midi
             midiOutOpen(ref handle, 0, null, 0, 0);
+            //y lo soltamos al cerrar la ventana
+            this.Closed += (s, e) => midiOutClose(handle);
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
@@ -162,12 +166,12 @@ namespace WpfApplication1
                 Resultado result = new Resultado();
                 result.lblResultado.Content = txtPuntuacion.Text;
                 result.WindowStartupLocation = System.Windows.WindowStartupLocation.CenterScreen;
+                result.WindowState = WindowState.Maximized;
                 // ShowDialog blocks until the result window is closed, so the reset below runs
                 // only after that.
                 result.ShowDialog();
-                result.WindowState = WindowState.Maximized;
-                // This clears lista and stops the sound. inicializarJuego restores 3 lives and 0
-                // score. nivel is not reset here; btnEntrar sets it back to 1.
+                // This clears lista and jugadas and stops the sound. inicializarJuego restores 3
+                // lives and 0 score. nivel is not reset here; btnEntrar sets it back to 1.
                 cancelarEjecucion();
                 inicializarJuego();
                 juego.Visibility=System.Windows.Visibility.Hidden;
@@ -369,7 +373,7 @@ namespace WpfApplication1
                 
             }
             catch
-            { imagenNormal(btn); }
+            { } //si la imagen no se carga, el boton se queda como esta
         }
 
         /// <summary>
@@ -430,6 +434,8 @@ namespace WpfApplication1
         private void cancelarEjecucion()
         {
             lista = new List<int>();
+            jugadas = new List<int>();
+            deshabilitarBotones();
             Player.controls.stop();
         }
 
@@ -437,7 +443,7 @@ namespace WpfApplication1
         /// Plays the sequence in lista, lighting each button for at least two seconds with its
         /// sound. The player's buttons are disabled while it plays and enabled again only after the
         /// last step. lista.Count is read on every pass, so if cancelarEjecucion replaces lista
-        /// with an empty list during DoEvents, playback ends early.
+        /// with an empty list during DoEvents, playback ends early and the buttons stay disabled.
         /// </summary>
         private void jugarLista()//cada uno de los botones necesita un evento 
         {
@@ -476,7 +482,7 @@ namespace WpfApplication1
                     imagenNormal(thisbtn);//efecto del iningnulado, volvemos al color normal
                 
             }
-            habilitarBotones();//Hasta que el usuario no le de al boton no me deje jugar
+            if (lista.Count > 0) habilitarBotones();//Hasta que el usuario no le de al boton no me deje jugar
         }
 
         /// <summary>
