@@ -28,6 +28,9 @@ namespace WpfApplication1
                                MidiCallback proc,
                                Int32 instance,
                                Int32 flags);
+        [DllImport("winmm.dll")]
+        private static extern Int32 midiOutClose(
+                               Int32 handle);
 
         Int32 handle = 0;
 
@@ -36,9 +39,11 @@ namespace WpfApplication1
             InitializeComponent();
 
             
-            // Opens MIDI output device 0 with no callback. The returned status is kept in i but
-            // never checked, so on failure handle stays 0 and the pads send to that.
+            // Opens MIDI output device 0 with no callback. On failure a message shows the status,
+            // handle stays 0 and the pads stay silent.
             int i =midiOutOpen(ref handle, 0, null, 0,0);
+            if (i != 0)
+                MessageBox.Show("No se pudo abrir el dispositivo MIDI (error " + i + ")");
 
           // All three pads share this one handle; none of them opens or closes a device of its
           // own.
@@ -50,7 +55,14 @@ namespace WpfApplication1
             userControl11.Coincidencia += userControl11_Coincidencia;
             userControl12.Coincidencia += userControl11_Coincidencia;
             userControl13.Coincidencia += userControl11_Coincidencia;
+            // The device is released when the window closes.
+            this.Closed += MainWindow_Closed;
 
+        }
+
+        void MainWindow_Closed(object sender, EventArgs e)
+        {
+            midiOutClose(handle);
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)

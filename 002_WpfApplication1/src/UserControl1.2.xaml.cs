@@ -124,8 +124,10 @@ namespace WpfApplication1
             if (Coincidencia != null)
                 Coincidencia("dasd", null);
 
-            // Mouse release only restores a faint resting shadow and sends no note-off; only touch
-            // release stops the note.
+            // Mouse release stops the note, as touch release does, and restores a faint resting
+            // shadow.
+            Int32 p = midiOutShortMsg(handle,
+                0x80 + (60 + nota) * 0x100);
             border.Color = System.Windows.Media.Color.FromArgb(255, 0, 0, 0);
             border.Direction = 320;
             border.ShadowDepth = 0;
