@@ -749,87 +749,87 @@ namespace MapaEspana
         }
         
         /// <summary>
-        /// These names overlap with the sets used by handlers 17, 18 and 10. Hovering here fades
-        /// overlays that belong to those groups.
+        /// Handlers 37 to 56 each fade the whole set of one handler above, in pairs: 37 that of 18,
+        /// 38 that of 17, 39 that of 10, 40 that of 19, 41 that of 21, 42 that of 20, and so on.
         /// </summary>
         private void Image_MouseEnter_37(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path44", 0, 1);
+            animacion_Opacity("path46", 0, 1);
             animacion_Opacity("path48", 0, 1);
             animacion_Opacity("path50", 0, 1);
             animacion_Opacity("path52", 0, 1);
-            animacion_Opacity("path54", 0, 1);
-            animacion_Opacity("path56", 0, 1);
-            animacion_Path("path56", 0, 0.9);
+            animacion_Path("path52", 0, 0.9);
         }
         
         private void Image_MouseLeave_37(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path44", 1, 0);
+            animacion_Opacity("path46", 1, 0);
             animacion_Opacity("path48", 1, 0);
             animacion_Opacity("path50", 1, 0);
             animacion_Opacity("path52", 1, 0);
-            animacion_Opacity("path54", 1, 0);
-            animacion_Opacity("path56", 1, 0);
-            animacion_Path("path56", 0.2, 1);
+            animacion_Path("path52", 0.2, 1);
         }
         
         private void Image_MouseEnter_38(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path43", 0, 1);
+            animacion_Opacity("path45", 0, 1);
+            animacion_Opacity("path47", 0, 1);
             animacion_Opacity("path49", 0, 1);
             animacion_Opacity("path51", 0, 1);
-            animacion_Opacity("path53", 0, 1);
-            animacion_Opacity("path55", 0, 1);
-            animacion_Opacity("path57", 0, 1);
-            animacion_Path("path57", 0, 0.9);
+            animacion_Path("path51", 0, 0.9);
         }
         
         private void Image_MouseLeave_38(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path43", 1, 0);
+            animacion_Opacity("path45", 1, 0);
+            animacion_Opacity("path47", 1, 0);
             animacion_Opacity("path49", 1, 0);
             animacion_Opacity("path51", 1, 0);
-            animacion_Opacity("path53", 1, 0);
-            animacion_Opacity("path55", 1, 0);
-            animacion_Opacity("path57", 1, 0);
-            animacion_Path("path57", 0.2, 1);
+            animacion_Path("path51", 0.2, 1);
         }
         
         private void Image_MouseEnter_39(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path54", 0, 1);
+            animacion_Opacity("path56", 0, 1);
             animacion_Opacity("path58", 0, 1);
             animacion_Opacity("path60", 0, 1);
             animacion_Opacity("path62", 0, 1);
-            animacion_Opacity("path64", 0, 1);
-            animacion_Opacity("path66", 0, 1);
-            animacion_Path("path66", 0, 0.9);
+            animacion_Path("path62", 0, 0.9);
         }
         
         private void Image_MouseLeave_39(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path54", 1, 0);
+            animacion_Opacity("path56", 1, 0);
             animacion_Opacity("path58", 1, 0);
             animacion_Opacity("path60", 1, 0);
             animacion_Opacity("path62", 1, 0);
-            animacion_Opacity("path64", 1, 0);
-            animacion_Opacity("path66", 1, 0);
-            animacion_Path("path66", 0.2, 1);
+            animacion_Path("path62", 0.2, 1);
         }
         
         private void Image_MouseEnter_40(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path53", 0, 1);
+            animacion_Opacity("path55", 0, 1);
+            animacion_Opacity("path57", 0, 1);
             animacion_Opacity("path59", 0, 1);
             animacion_Opacity("path61", 0, 1);
-            animacion_Opacity("path63", 0, 1);
-            animacion_Opacity("path65", 0, 1);
-            animacion_Opacity("path67", 0, 1);
-            animacion_Path("path67", 0, 0.9);
+            animacion_Path("path61", 0, 0.9);
         }
         
         private void Image_MouseLeave_40(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path53", 1, 0);
+            animacion_Opacity("path55", 1, 0);
+            animacion_Opacity("path57", 1, 0);
             animacion_Opacity("path59", 1, 0);
             animacion_Opacity("path61", 1, 0);
-            animacion_Opacity("path63", 1, 0);
-            animacion_Opacity("path65", 1, 0);
-            animacion_Opacity("path67", 1, 0);
-            animacion_Path("path67", 0.2, 1);
+            animacion_Path("path61", 0.2, 1);
         }
         
         private void Image_MouseLeave_41(object sender, MouseEventArgs e)
@@ -855,22 +855,22 @@ namespace MapaEspana
         
         private void Image_MouseEnter_42(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path67", 0, 1);
             animacion_Opacity("path69", 0, 1);
             animacion_Opacity("path71", 0, 1);
             animacion_Opacity("path73", 0, 1);
             animacion_Opacity("path75", 0, 1);
-            animacion_Opacity("path77", 0, 1);
-            animacion_Path("path77", 0, 0.9);
+            animacion_Path("path75", 0, 0.9);
         }
         
         private void Image_MouseLeave_42(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path67", 1, 0);
             animacion_Opacity("path69", 1, 0);
             animacion_Opacity("path71", 1, 0);
             animacion_Opacity("path73", 1, 0);
             animacion_Opacity("path75", 1, 0);
-            animacion_Opacity("path77", 1, 0);
-            animacion_Path("path77", 0.2, 1);
+            animacion_Path("path75", 0.2, 1);
         }
         
         private void Image_MouseEnter_43(object sender, MouseEventArgs e)
@@ -895,22 +895,22 @@ namespace MapaEspana
         
         private void Image_MouseEnter_44(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path77", 0, 1);
             animacion_Opacity("path79", 0, 1);
             animacion_Opacity("path81", 0, 1);
             animacion_Opacity("path83", 0, 1);
             animacion_Opacity("path85", 0, 1);
-            animacion_Opacity("path87", 0, 1);
-            animacion_Path("path87", 0, 0.9);
+            animacion_Path("path85", 0, 0.9);
         }
         
         private void Image_MouseLeave_44(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path77", 1, 0);
             animacion_Opacity("path79", 1, 0);
             animacion_Opacity("path81", 1, 0);
             animacion_Opacity("path83", 1, 0);
             animacion_Opacity("path85", 1, 0);
-            animacion_Opacity("path87", 1, 0);
-            animacion_Path("path87", 0.2, 1);
+            animacion_Path("path85", 0.2, 1);
         }
         
         private void Image_MouseEnter_45(object sender, MouseEventArgs e)
@@ -935,22 +935,22 @@ namespace MapaEspana
         
         private void Image_MouseEnter_46(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path87", 0, 1);
             animacion_Opacity("path89", 0, 1);
             animacion_Opacity("path91", 0, 1);
             animacion_Opacity("path93", 0, 1);
             animacion_Opacity("path95", 0, 1);
-            animacion_Opacity("path97", 0, 1);
-            animacion_Path("path97", 0, 0.9);
+            animacion_Path("path95", 0, 0.9);
         }
 
         private void Image_MouseLeave_46(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path87", 1, 0);
             animacion_Opacity("path89", 1, 0);
             animacion_Opacity("path91", 1, 0);
             animacion_Opacity("path93", 1, 0);
             animacion_Opacity("path95", 1, 0);
-            animacion_Opacity("path97", 1, 0);
-            animacion_Path("path97", 0.2, 1);
+            animacion_Path("path95", 0.2, 1);
         }
 
         private void Image_MouseEnter_47(object sender, MouseEventArgs e)
@@ -975,22 +975,22 @@ namespace MapaEspana
 
         private void Image_MouseEnter_48(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path97", 0, 1);
             animacion_Opacity("path99", 0, 1);
             animacion_Opacity("path101", 0, 1);
             animacion_Opacity("path103", 0, 1);
             animacion_Opacity("path105", 0, 1);
-            animacion_Opacity("path107", 0, 1);
-            animacion_Path("path107", 0, 0.9);
+            animacion_Path("path105", 0, 0.9);
         }
         
         private void Image_MouseLeave_48(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path97", 1, 0);
             animacion_Opacity("path99", 1, 0);
             animacion_Opacity("path101", 1, 0);
             animacion_Opacity("path103", 1, 0);
             animacion_Opacity("path105", 1, 0);
-            animacion_Opacity("path107", 1, 0);
-            animacion_Path("path107", 0.2, 1);
+            animacion_Path("path105", 0.2, 1);
         }
         
         private void Image_MouseEnter_49(object sender, MouseEventArgs e)
@@ -1015,22 +1015,22 @@ namespace MapaEspana
         
         private void Image_MouseEnter_50(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path107", 0, 1);
             animacion_Opacity("path109", 0, 1);
             animacion_Opacity("path111", 0, 1);
             animacion_Opacity("path113", 0, 1);
             animacion_Opacity("path115", 0, 1);
-            animacion_Opacity("path117", 0, 1);
-            animacion_Path("path117", 0, 0.9);
+            animacion_Path("path115", 0, 0.9);
         }
         
         private void Image_MouseLeave_50(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path107", 1, 0);
             animacion_Opacity("path109", 1, 0);
             animacion_Opacity("path111", 1, 0);
             animacion_Opacity("path113", 1, 0);
             animacion_Opacity("path115", 1, 0);
-            animacion_Opacity("path117", 1, 0);
-            animacion_Path("path117", 0.2, 1);
+            animacion_Path("path115", 0.2, 1);
         }
         
         private void Image_MouseEnter_51(object sender, MouseEventArgs e)
@@ -1055,22 +1055,22 @@ namespace MapaEspana
         
         private void Image_MouseEnter_52(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path117", 0, 1);
             animacion_Opacity("path119", 0, 1);
             animacion_Opacity("path121", 0, 1);
             animacion_Opacity("path123", 0, 1);
             animacion_Opacity("path125", 0, 1);
-            animacion_Opacity("path127", 0, 1);
-            animacion_Path("path127", 0, 0.9);
+            animacion_Path("path125", 0, 0.9);
         }
         
         private void Image_MouseLeave_52(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path117", 1, 0);
             animacion_Opacity("path119", 1, 0);
             animacion_Opacity("path121", 1, 0);
             animacion_Opacity("path123", 1, 0);
             animacion_Opacity("path125", 1, 0);
-            animacion_Opacity("path127", 1, 0);
-            animacion_Path("path127", 0.2, 1);
+            animacion_Path("path125", 0.2, 1);
         }
 
         private void Image_MouseEnter_53(object sender, MouseEventArgs e)
@@ -1095,22 +1095,22 @@ namespace MapaEspana
         
         private void Image_MouseEnter_54(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path127", 0, 1);
             animacion_Opacity("path129", 0, 1);
             animacion_Opacity("path131", 0, 1);
             animacion_Opacity("path133", 0, 1);
             animacion_Opacity("path135", 0, 1);
-            animacion_Opacity("path137", 0, 1);
-            animacion_Path("path137", 0, 0.9);
+            animacion_Path("path135", 0, 0.9);
         }
         
         private void Image_MouseLeave_54(object sender, MouseEventArgs e)
         {
+            animacion_Opacity("path127", 1, 0);
             animacion_Opacity("path129", 1, 0);
             animacion_Opacity("path131", 1, 0);
             animacion_Opacity("path133", 1, 0);
             animacion_Opacity("path135", 1, 0);
-            animacion_Opacity("path137", 1, 0);
-            animacion_Path("path137", 0.2, 1);
+            animacion_Path("path135", 0.2, 1);
         }
         
         /// <summary>

@@ -313,14 +313,13 @@ namespace MapaEspana
                 HttpWebRequest consulta = (HttpWebRequest)WebRequest.Create(String.Format(
                     ConfigurationManager.AppSettings["servidorPrevision"] + "/xml/municipios/localidad_" +
                    codigo + ".xml"));
-                // The response and its stream are never disposed here; they are left for the
-                // garbage collector.
                 WebResponse recibe = consulta.GetResponse();
                 Stream mio = recibe.GetResponseStream();
 
                 // Loads the whole document into memory so the several XPath queries below can each
-                // create a fresh navigator over it.
-                XPathDocument result = new XPathDocument(mio);
+                // create a fresh navigator over it; the response and its stream are closed then.
+                XPathDocument result;
+                using (recibe) result = new XPathDocument(mio);
 
                 string min;
                 string max;
@@ -331,15 +330,13 @@ namespace MapaEspana
                 // Picks the six-hour period whose forecast matches the current time. For example,
                 // 14:30:15 gives "12-18".
                 int hora = DateTime.Now.Hour;
-                // Every branch also requires minute > 0 and second > 0. At 14:00:xx or at any
-                // hh:mm:00, all branches fail and the code falls through to "00-12".
-                if (hora >= 0 && hora < 6 && DateTime.Now.Minute > 0 && DateTime.Now.Second > 0)
+                if (hora >= 0 && hora < 6)
                     queHora = "00-06";
-                else if (hora >= 6 && hora < 12 && DateTime.Now.Minute > 0 && DateTime.Now.Second > 0)
+                else if (hora >= 6 && hora < 12)
                     queHora = "06-12";
-                else if (hora >= 12 && hora < 18 && DateTime.Now.Minute > 0 && DateTime.Now.Second > 0)
+                else if (hora >= 12 && hora < 18)
                     queHora = "12-18";
-                else if (hora >= 18 && hora < 24 && DateTime.Now.Minute > 0 && DateTime.Now.Second > 0)
+                else if (hora >= 18 && hora < 24)
                     queHora = "18-24";
                 else
                     queHora = "00-12";
@@ -372,8 +369,10 @@ namespace MapaEspana
 
                 e.Result = weather;
             }
-            catch
+            catch (Exception ex)
             {
+                // An error answer from the server is closed too.
+                (ex as WebException)?.Response?.Close();
                 // Any failure (network, parse or a missing node) only sets Cancel. Because the
                 // exception is swallowed, e.Error stays null and only the cancelled branch tells
                 // it apart.
