@@ -145,8 +145,15 @@ namespace PuzleAnimalTouch
 
         private void pintar()
         {
-            // A replay calls this again, so the counter and the win overlays are reset here.
+            // A replay calls this again, so the counter and the win overlays are reset here, and
+            // the previous round's pieces leave the game canvas.
             completado = 0;
+            foreach (UserControl1 u in new UserControl1[] { u1, u2, u3, u4 })
+                if (u != null)
+                {
+                    u.Coincidencia -= u1_Coincidencia;
+                    juego.Children.Remove(u);
+                }
             int height = 0;
             IEnumerable<XElement> animalQ = from str in XElement.Load("configuracion.xml").Elements("animal")
                                             select str;
