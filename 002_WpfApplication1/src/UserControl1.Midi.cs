@@ -126,7 +126,7 @@ namespace WpfApplication1
 
             // Mouse release stops the note, as touch release does, and restores a faint resting
             // shadow.
-            Int32 p = midiOutShortMsg(handle,
+            midiOutShortMsg(handle,
                 0x80 + (60 + nota) * 0x100);
             border.Color = System.Windows.Media.Color.FromArgb(255, 0, 0, 0);
             border.Direction = 320;
@@ -142,7 +142,7 @@ namespace WpfApplication1
             // Packs a short MIDI message as status | note<<8 | velocity<<16. With nota=2: 0x90 +
             // 62*0x100 + 127*0x10000 = 0x7F3E90, a note-on for note 62 on channel 1 at full
             // velocity.
-            Int32 p = midiOutShortMsg(handle,
+            midiOutShortMsg(handle,
                 0x90 + (60 + nota) * 0x100 + 127 * 0x10000);
 
             DropShadowEffect border = new DropShadowEffect();
@@ -161,7 +161,7 @@ namespace WpfApplication1
 
             // Sends the same note-on as a mouse press, so both inputs share the pitch given by
             // Nota.
-            Int32 p = midiOutShortMsg(handle,
+            midiOutShortMsg(handle,
                 0x90 + (60 + nota) * 0x100 + 127 * 0x10000);
            
 
@@ -183,7 +183,7 @@ namespace WpfApplication1
 
             // Note-off for the same note, with velocity 0: 0x80 + 62*0x100 = 0x3E80 for nota=2. If
             // nota changes while the pad is held, the first note is never released.
-            Int32 p = midiOutShortMsg(handle, 
+            midiOutShortMsg(handle, 
                 0x80 + (60 + nota) * 0x100);
 
             

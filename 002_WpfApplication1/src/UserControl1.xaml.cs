@@ -72,8 +72,7 @@ namespace WpfApplication1
                             WMPLib.WindowsMediaPlayer wmp = new WMPLib.WindowsMediaPlayer();
                             string route = System.IO.Directory.GetCurrentDirectory();
                             route += sonidofinal;
-                            string pathToSoundFile = route;
-                            wmp.URL = pathToSoundFile;
+                            wmp.URL = route;
                             wmp.controls.play();
 
                          }
