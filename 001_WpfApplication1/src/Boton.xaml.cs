@@ -12,7 +12,7 @@ namespace WpfApplication1
     /// <summary>
     /// Boton
     /// </summary>
-    public partial class Boton : System.Windows.Controls.Page, System.Windows.Markup.IComponentConnector
+    public partial class Boton : Page
     {
 
 

@@ -464,13 +464,13 @@ namespace WpfApplication1
                     //mientar solo el for da order y me pone en false todo, hay que esperar al sonido para lo que metemos la espera
 
                     DateTime start = DateTime.Now;
-                    int i5 = 0;
-                    while (i5 < 2)
+                    int segundos = 0;
+                    while (segundos < 2)
                     {
                         DateTime end = DateTime.Now;
                         // The cast truncates TotalSeconds, so the loop leaves only once at least
                         // 2.0 seconds have passed. For example, 1.9 s gives 1 and keeps waiting.
-                        i5 = (int)((end - start).TotalSeconds);
+                        segundos = (int)((end - start).TotalSeconds);
                         // Pumps pending Windows messages so the window keeps responding during the
                         // busy wait. Input handlers, such as btnSalir, can therefore run
                         // re-entrantly inside this loop.
@@ -652,7 +652,7 @@ namespace WpfApplication1
         #endregion
 
 
-        private void btnJugar_MouseLeftButtonUp_1(object sender, System.Windows.Input.MouseButtonEventArgs e){
+        private void btnJugar_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e){
             btnJugar.Source = new BitmapImage(new Uri("pack://application:,,,/SimonDice;component/Img/btnJugar.png", UriKind.RelativeOrAbsolute));
         }
 
