@@ -26,17 +26,16 @@ namespace MapaEspana
             // The map stays disabled until this window is activated again, when
             // principal_Activated turns it back on.
             IsEnabled = false;
-            String nombre = ciudadE;
-            parte hora = new parte(this,nombre);
-            hora.lblNombreCiudad.Content = nombre.ToUpper();
-            hora.image1.Source = new BitmapImage(new Uri("mundo.jpg", UriKind.RelativeOrAbsolute));
-            hora.Show();
+            parte ventanaTiempo = new parte(this,ciudadE);
+            ventanaTiempo.lblNombreCiudad.Content = ciudadE.ToUpper();
+            ventanaTiempo.image1.Source = new BitmapImage(new Uri("mundo.jpg", UriKind.RelativeOrAbsolute));
+            ventanaTiempo.Show();
         
         }
             /// <summary>
             /// Evento para cuando se pulsa en alguna provincia
             /// </summary>
-            private void uno_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+            private void provincia_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
             {
                 // The province name is the dot's x:Name, so renaming a dot in the XAML changes the
                 // title; underscores stay, as in "LA_CORUÑA".
@@ -46,7 +45,7 @@ namespace MapaEspana
             /// <summary>
             /// Evento para cuando haceis touch en una pantalla que lo soporte
             /// </summary>
-            private void tenerife_TouchDown(object sender, TouchEventArgs e)
+            private void provincia_TouchDown(object sender, TouchEventArgs e)
             {
                 // Every dot shares this handler and takes the same name-to-title path as a mouse
                 // click.
