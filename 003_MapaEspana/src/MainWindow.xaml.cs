@@ -42,20 +42,18 @@ namespace MapaEspana
         }
 
         /// <summary>
-        /// Fades the element registered under name from valorInicial to valorFinal over one second.
+        /// Fades the element registered under name from valorInicial to objetivo over one second.
         /// The name must exist in this window's name scope, or BeginStoryboard throws when it
         /// resolves the target.
         /// </summary>
         private void animacion_Opacity(string name, double valorInicial, double objetivo)
         {
             DoubleAnimation fadeAnimation = new DoubleAnimation();
-            double valorFinal = objetivo;
-            double valorComienzo = valorInicial;
             // Setting From explicitly makes the fade jump to the start value first. A fast leave
             // during an enter therefore snaps from 1 back down rather than continuing from the
             // current opacity.
-            fadeAnimation.From = valorComienzo;
-            fadeAnimation.To = valorFinal;
+            fadeAnimation.From = valorInicial;
+            fadeAnimation.To = objetivo;
             fadeAnimation.Duration = TimeSpan.FromSeconds(1);
             // Targeting is by name string, so renaming a pathNN element in XAML silently breaks
             // its hover until the name here is changed to match.
@@ -77,10 +75,8 @@ namespace MapaEspana
         private void animacion_Path(string name, double valorInicial, double objetivo)
         {
             DoubleAnimation fadeAnimation = new DoubleAnimation();
-            double valorFinal = objetivo;
-            double valorComienzo = valorInicial;
-            fadeAnimation.From = valorComienzo;
-            fadeAnimation.To = valorFinal;
+            fadeAnimation.From = valorInicial;
+            fadeAnimation.To = objetivo;
             fadeAnimation.Duration = TimeSpan.FromSeconds(1);
             Storyboard.SetTargetName(fadeAnimation, name);
             // Path.OpacityProperty resolves to UIElement.OpacityProperty, so this animates the

@@ -51,7 +51,7 @@ namespace MapaEspana
             // Disables the map while this window is open. Nothing shown here sets IsEnabled back
             // to true.
             padre.IsEnabled = false;
-            groupBox1.Header = string.Empty.Trim();
+            groupBox1.Header = string.Empty;
             // Keys are matched case-sensitively and must equal the Tag strings set in XAML
             // exactly. Any mismatch falls to the default and shows madrid's forecast.
             switch (ciudadE)
@@ -415,14 +415,14 @@ namespace MapaEspana
         {
                 // Shows data only when DoWork did not cancel and did not throw. In either failure
                 // case e.Result must not be read, since it throws then.
-                if (!(e.Cancelled) && !(e.Error != null))
+                if (!e.Cancelled && e.Error == null)
                 {
                     string resultado, max, min, lluvia;
                     List<string> meteo = (List<string>)e.Result;
-                    resultado = meteo[0].ToString();
-                    max = meteo[1].ToString();
-                    min = meteo[2].ToString();
-                    lluvia = meteo[3].ToString();
+                    resultado = meteo[0];
+                    max = meteo[1];
+                    min = meteo[2];
+                    lluvia = meteo[3];
                     string servidor = ConfigurationManager.AppSettings["servidorPrevision"];
 
                     // Exact, case-sensitive match on the service's description text. Any wording
