@@ -154,7 +154,6 @@ namespace PuzleAnimalTouch
                     u.Coincidencia -= u1_Coincidencia;
                     juego.Children.Remove(u);
                 }
-            int height = 0;
             IEnumerable<XElement> animalQ = from str in XElement.Load("configuracion.xml").Elements("animal")
                                             select str;
             // Indices are drawn from 0 to 11, so configuracion.xml needs at least 12 "animal"
@@ -163,17 +162,17 @@ namespace PuzleAnimalTouch
             // Outlines sit at the quarter points, shifted 60 up and left. With a width of 1920,
             // the left column is at 1920/2 - 1920/4 - 60 = 420 and the right column at 960 + 480 -
             // 60 = 1380.
-            image12.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 - SystemParameters.FullPrimaryScreenHeight / 4 - (double)60);
-            image12.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 - SystemParameters.FullPrimaryScreenWidth / 4 - (double)60);
+            image12.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 - SystemParameters.FullPrimaryScreenHeight / 4 - 60);
+            image12.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 - SystemParameters.FullPrimaryScreenWidth / 4 - 60);
 
-            image2.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 - SystemParameters.FullPrimaryScreenHeight / 4 - (double)60);
-            image2.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 + SystemParameters.FullPrimaryScreenWidth / 4 - (double)60);
+            image2.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 - SystemParameters.FullPrimaryScreenHeight / 4 - 60);
+            image2.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 + SystemParameters.FullPrimaryScreenWidth / 4 - 60);
 
-            image3.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 + SystemParameters.FullPrimaryScreenHeight / 4 - (double)60);
-            image3.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 - SystemParameters.FullPrimaryScreenWidth / 4 - (double)60);
+            image3.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 + SystemParameters.FullPrimaryScreenHeight / 4 - 60);
+            image3.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 - SystemParameters.FullPrimaryScreenWidth / 4 - 60);
 
-            image4.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 + SystemParameters.FullPrimaryScreenHeight / 4 - (double)60);
-            image4.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 + SystemParameters.FullPrimaryScreenWidth / 4 - (double)60);
+            image4.SetValue(Canvas.TopProperty, SystemParameters.FullPrimaryScreenHeight / 2 + SystemParameters.FullPrimaryScreenHeight / 4 - 60);
+            image4.SetValue(Canvas.LeftProperty, SystemParameters.FullPrimaryScreenWidth / 2 + SystemParameters.FullPrimaryScreenWidth / 4 - 60);
 
             Random random = new Random();
             // Redraw until each index differs from the earlier ones, so the four animals are
@@ -207,12 +206,11 @@ namespace PuzleAnimalTouch
             u1 = new UserControl1(URI, sonidoanimal, (double)image12.GetValue(Canvas.LeftProperty), (double)image12.GetValue(Canvas.TopProperty),"imagen1");
 
 
-            u1.SetValue(Canvas.LeftProperty, (double)30 + (double)posiciones[0] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
-            u1.SetValue(Canvas.TopProperty, (double)150 * (posiciones[0] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
+            u1.SetValue(Canvas.LeftProperty, 30 + posiciones[0] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
+            u1.SetValue(Canvas.TopProperty, 150 * (posiciones[0] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
 
 
             u1.Coincidencia += new EventHandler(u1_Coincidencia);
-            height = 300 + height;
            
             juego.Children.Add(u1);
             image12.Source = new BitmapImage(new Uri(animal.Element("fotoout").Value));
@@ -226,10 +224,9 @@ namespace PuzleAnimalTouch
             u2 = new UserControl1(URI, sonidoanimal, (double)image2.GetValue(Canvas.LeftProperty), (double)image2.GetValue(Canvas.TopProperty), "imagen2");
 
 
-            u2.SetValue(Canvas.LeftProperty, (double)30 + (double)posiciones[1] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
-            u2.SetValue(Canvas.TopProperty, (double)150 * (posiciones[1] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
+            u2.SetValue(Canvas.LeftProperty, 30 + posiciones[1] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
+            u2.SetValue(Canvas.TopProperty, 150 * (posiciones[1] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
             u2.Coincidencia += new EventHandler(u1_Coincidencia);
-            height = 300 + height;
             
             juego.Children.Add(u2);
             image2.Source = new BitmapImage(new Uri(animal.Element("fotoout").Value));
@@ -243,10 +240,9 @@ namespace PuzleAnimalTouch
             u3 = new UserControl1(URI, sonidoanimal, (double)image3.GetValue(Canvas.LeftProperty), (double)image3.GetValue(Canvas.TopProperty), "imagen3");
 
 
-            u3.SetValue(Canvas.LeftProperty, (double)30 + (double)posiciones[2] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
-            u3.SetValue(Canvas.TopProperty, (double)150 * (posiciones[2] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
+            u3.SetValue(Canvas.LeftProperty, 30 + posiciones[2] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
+            u3.SetValue(Canvas.TopProperty, 150 * (posiciones[2] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
             u3.Coincidencia += new EventHandler(u1_Coincidencia);
-            height = 300 + height;;
             juego.Children.Add(u3);
             image3.Source = new BitmapImage(new Uri(animal.Element("fotoout").Value));
 
@@ -258,10 +254,9 @@ namespace PuzleAnimalTouch
             u4 = new UserControl1(URI, sonidoanimal, (double)image4.GetValue(Canvas.LeftProperty), (double)image4.GetValue(Canvas.TopProperty), "imagen4");
 
 
-            u4.SetValue(Canvas.LeftProperty, (double)30 + (double)posiciones[3] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
-            u4.SetValue(Canvas.TopProperty, (double)150 * (posiciones[3] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
+            u4.SetValue(Canvas.LeftProperty, 30 + posiciones[3] % 600 + SystemParameters.FullPrimaryScreenWidth / 3);
+            u4.SetValue(Canvas.TopProperty, 150 * (posiciones[3] / 600) + SystemParameters.FullPrimaryScreenHeight / 3);
             u4.Coincidencia += new EventHandler(u1_Coincidencia);
-            height = 300 + height;
             juego.Children.Add(u4);
             image4.Source = new BitmapImage(new Uri(animal.Element("fotoout").Value));
 
@@ -355,10 +350,8 @@ namespace PuzleAnimalTouch
         /// </summary>
         private void image1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            incio.Visibility = System.Windows.Visibility.Collapsed;
+            inicio.Visibility = System.Windows.Visibility.Collapsed;
             juego.Visibility = Visibility.Visible;
-            double PantallaW = (double)this.incio.Width;
-            PantallaW = SystemParameters.FullPrimaryScreenHeight;
             System.Windows.Media.ImageBrush ib = new System.Windows.Media.ImageBrush();
 
             ib.ImageSource =
@@ -374,9 +367,9 @@ namespace PuzleAnimalTouch
         /// Returns to the start screen and restores its background. The current round is not reset,
         /// so placed pieces stay as they are.
         /// </summary>
-        private void Image_MouseLeftButtonDown2(object sender, MouseButtonEventArgs e)
+        private void botonSalirJuego_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            incio.Visibility = System.Windows.Visibility.Visible;
+            inicio.Visibility = System.Windows.Visibility.Visible;
             juego.Visibility = Visibility.Collapsed;
             System.Windows.Media.ImageBrush ib = new System.Windows.Media.ImageBrush();
 
@@ -385,7 +378,7 @@ namespace PuzleAnimalTouch
 
         }
 
-        private void Image_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        private void botonSalir_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             this.Close();
         }
@@ -393,7 +386,7 @@ namespace PuzleAnimalTouch
         /// <summary>
         /// Replay builds a new round with new animals and a new shuffle.
         /// </summary>
-        private void Image_MouseLeftButtonDown_1(object sender, MouseButtonEventArgs e)
+        private void BotonRepetir_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             pintar();
         }

@@ -61,7 +61,7 @@ namespace PuzleAnimalTouch
             this.x = x;
             this.y = y;
             this.padre = padre;
-            image1.Source = new BitmapImage(new Uri(@fotoi));
+            image1.Source = new BitmapImage(new Uri(fotoi));
             sonido = sonidoi;
         }
 
@@ -106,8 +106,7 @@ namespace PuzleAnimalTouch
                 // under that directory rather than next to the executable.
                 String rutasonido = System.IO.Directory.GetCurrentDirectory();
                 rutasonido += sonidofinal;
-                String path = rutasonido;
-            wmp.URL = path;
+            wmp.URL = rutasonido;
             wmp.controls.play();
             }
         }
@@ -178,8 +177,7 @@ namespace PuzleAnimalTouch
 
             String rutasonido = System.IO.Directory.GetCurrentDirectory();
             rutasonido += sonidofinal;
-            String path = rutasonido;
-            wmp.URL = path;
+            wmp.URL = rutasonido;
             wmp.controls.play();
         
         }
