@@ -213,7 +213,7 @@ namespace WpfApplication1
                 while (ejecutar)
                 {
                     // The upper bound is exclusive, so num is in 0..5.
-                    int num = r.Next(0, 6);//siempre inicalizar al comienzo del programa porque cada clase copie una referencia diferente
+                    int num = r.Next(0, sonido.Length);//siempre inicalizar al comienzo del programa porque cada clase copie una referencia diferente
                     if (!numero.Contains(num))//asocia cada sonido a un boton en el vector
                     {
                         sonidobtn[i] = sonido[num];
